@@ -17,13 +17,18 @@ namespace WhiteListTest_CSharp.Tests
 
         public App()
         {
-            IntPtr pUid = ipcsdk.ICE_IPCSDK_OpenDevice("127.0.0.1");
-            ipcsdk.ICE_IPCSDK_WhiteListDelAllItems_ByNumber(pUid);
-            WhiteList_Param param = new WhiteList_Param { match = 100 };
-            ipcsdk.ICE_IPCSDK_SetNewWhiteListParam(pUid, ref param);
-            ipcsdk.ICE_IPCSDK_Close(pUid);
+            SetCamera(new WhiteList_Param { match = 100 });
             Form.Show();
             Application.DoEvents();
+        }
+
+        // Empties the camera and sets its parameters, as another client of it would.
+        public static void SetCamera(WhiteList_Param param)
+        {
+            IntPtr pUid = ipcsdk.ICE_IPCSDK_OpenDevice("127.0.0.1");
+            ipcsdk.ICE_IPCSDK_WhiteListDelAllItems_ByNumber(pUid);
+            ipcsdk.ICE_IPCSDK_SetNewWhiteListParam(pUid, ref param);
+            ipcsdk.ICE_IPCSDK_Close(pUid);
         }
 
         public T Get<T>(string name)

@@ -186,10 +186,7 @@ namespace WhiteListTest_CSharp.Tests
         {
             using (App app = new App())
             {
-                IntPtr pUid = ipcsdk.ICE_IPCSDK_OpenDevice("127.0.0.1");
-                WhiteList_Param param = new WhiteList_Param { mode = 2, black_mode = 1, temp_mode = 1, Jing_mode = 1, Army_mode = 1, new_version = 1, match = 80, allow_unmatch_chars_cnt = 2, ignoreHZ_flag = 1 };
-                ipcsdk.ICE_IPCSDK_SetNewWhiteListParam(pUid, ref param);
-                ipcsdk.ICE_IPCSDK_Close(pUid);
+                App.SetCamera(new WhiteList_Param { mode = 2, black_mode = 1, temp_mode = 1, Jing_mode = 1, Army_mode = 1, new_version = 1, match = 80, allow_unmatch_chars_cnt = 2, ignoreHZ_flag = 1 });
 
                 app.Connect();
 

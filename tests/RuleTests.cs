@@ -132,10 +132,7 @@ namespace WhiteListTest_CSharp.Tests
         {
             using (App app = new App())
             {
-                IntPtr pUid = ipcsdk.ICE_IPCSDK_OpenDevice("127.0.0.1");
-                WhiteList_Param param = new WhiteList_Param { match = 70, ignoreHZ_flag = 1 };
-                ipcsdk.ICE_IPCSDK_SetNewWhiteListParam(pUid, ref param);
-                ipcsdk.ICE_IPCSDK_Close(pUid);
+                App.SetCamera(new WhiteList_Param { match = 70, ignoreHZ_flag = 1 });
 
                 app.Connect();
 
